@@ -1,0 +1,37 @@
+using UnityEngine;
+
+/// <summary>
+/// End screen for level 19. It offers the reward until the saved progress reaches 19.
+/// </summary>
+public class EndForLevel_19 : MonoBehaviour
+{
+
+    public int _LevelNumber;
+    public GameObject _GoAndReward;
+    public GameObject _JustGo;
+
+    void Start()
+    {
+
+        _LevelNumber = PlayerPrefs.GetInt("LevelNumber", _LevelNumber);
+
+        // Saved progress at or past 19 shows only the continue option.
+        if (_LevelNumber >= 19)
+        {
+
+            _GoAndReward.gameObject.SetActive(false);
+            _JustGo.gameObject.SetActive(true);
+        }
+    }
+
+    public void GoAndReward()
+    {
+
+        // Sets progress to exactly 19 and saves it, so later visits skip the reward.
+        _LevelNumber = 19;
+
+        PlayerPrefs.SetInt("LevelNumber", _LevelNumber);
+
+    }
+
+}

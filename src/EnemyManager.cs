@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class EnemyManager : MonoBehaviour {
+    public GameObject _GameOverPanel;
+    int _HeathCurrency;
+	// Use this for initialization
+	void Start () {
+        // Health is read once here, so changes saved elsewhere after Start are not seen.
+        _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
+	}
+	
+    void OnTriggerEnter(Collider col)
+    {
+        if(col.tag == "Player")
+        {
+            // Each hit lowers health by one with no lower bound, so it can go below zero.
+            _HeathCurrency -= 1;
+            
+            PlayerPrefs.SetInt("HeathCurrency", _HeathCurrency);
+            
+            _GameOverPanel.gameObject.SetActive(true);
+        }
+    }
+}

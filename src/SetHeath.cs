@@ -1,0 +1,29 @@
+using UnityEngine;
+
+public class SetHeath : MonoBehaviour
+{
+    public int _HeathCurrency;
+    public float  destoryTime;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+        // This reads the same saved key that the ad reward uses, so pickups and ads add to one
+        // shared count.
+        int Data = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
+        _HeathCurrency = Data;
+        // The pickup removes itself after destoryTime seconds, whether or not it was collected.
+        Destroy(gameObject,destoryTime); 
+    }
+
+    private void OnTriggerEnter(Collider col)
+    {
+        if(col.tag == "Player")
+        { 
+            
+            _HeathCurrency ++;
+            PlayerPrefs.SetInt("HeathCurrency",_HeathCurrency); 
+   
+        }
+    }
+}
