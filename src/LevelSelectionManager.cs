@@ -162,7 +162,7 @@ public class LevelSelectionManager : MonoBehaviour
 			_Level_31, _Level_32, _Level_33, _Level_34, _Level_35, _Level_36, _Level_37, _Level_38, _Level_39, _Level_40
 		};
 
-		// index 0 belongs to level 2; level 1 shares level 2's label and purchase prompt
+		// index 0 belongs to level 2; level 1 has no label and no purchase prompt
 		GameObject[] texts =
 		{
 			_Text_02, _Text_03, _Text_04, _Text_05, _Text_06, _Text_07, _Text_08, _Text_09, _Text_10,
@@ -196,15 +196,14 @@ public class LevelSelectionManager : MonoBehaviour
 			// scene gives them.
 			levels[level - 1].interactable = true;
 
-			// Levels 1 and 2 both map to index 0, so level 1 reuses level 2's label and prompt.
-			// Worked numbers: level 1 gives max(1,2)-2 = 0, level 2 gives 0, and level 40 gives
-			// 38, the last index of the 39-entry arrays.
-			int labelIndex = Mathf.Max(level, 2) - 2;
-
-			// On a save value of 0, only level 1 runs, and it shows level 2's label and hides
-			// level 2's prompt.
-			texts[labelIndex].gameObject.SetActive(true);
-			buys[labelIndex].gameObject.SetActive(false);
+			// Level 1 touches no label or prompt. Level n from 2 up sits at index n-2, so level 40
+			// gives 38, the last index of the 39-entry arrays.
+			if (level >= 2)
+			{
+				int labelIndex = level - 2;
+				texts[labelIndex].gameObject.SetActive(true);
+				buys[labelIndex].gameObject.SetActive(false);
+			}
 		}
 	}
 
