@@ -20,6 +20,7 @@ static class Game
     /// <summary>The program started again on the save that is there.</summary>
     public static Player Restart()
     {
+        Engine.objects.Clear();
         Time.timeScale = 1;
         Engine.quitRequested = false;
         IAPButton.paid = false;
@@ -43,4 +44,10 @@ static class Game
     }
 
     public static int Saved(string key) => PlayerPrefs.GetInt(key, -1);
+
+    /// <summary>Asserts that show printed each of these field lines.</summary>
+    public static void Shows(this string output, params string[] lines)
+    {
+        foreach (var line in lines) Assert.Contains($"  {line}\n", output);
+    }
 }
