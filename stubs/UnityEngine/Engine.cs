@@ -139,16 +139,18 @@ namespace UnityEngine
         const string file = "playerprefs.txt";
         static Dictionary<string, int> values;
 
-        /// <summary>Every saved key, for the host program.</summary>
-        public static IReadOnlyDictionary<string, int> saved => values ??= File.Exists(file)
+        static Dictionary<string, int> Values => values ??= File.Exists(file)
             ? File.ReadAllLines(file).Select(l => l.Split('=')).ToDictionary(p => p[0], p => int.Parse(p[1]))
             : new Dictionary<string, int>();
 
-        public static int GetInt(string key, int defaultValue) => saved.TryGetValue(key, out var value) ? value : defaultValue;
+        /// <summary>Every saved key, for the host program.</summary>
+        public static IReadOnlyDictionary<string, int> saved => Values;
+
+        public static int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out var value) ? value : defaultValue;
 
         public static void SetInt(string key, int value)
         {
-            ((Dictionary<string, int>)saved)[key] = value;
+            Values[key] = value;
             File.WriteAllLines(file, values.Select(p => p.Key + "=" + p.Value));
         }
 

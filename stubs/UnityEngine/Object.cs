@@ -21,7 +21,7 @@ namespace UnityEngine
 
         /// <summary>The first one in the loaded scene on a shown object.</summary>
         public static T FindObjectOfType<T>() where T : Object =>
-            Engine.Find<T>().FirstOrDefault(c => c is not Component component || component.gameObject.activeInHierarchy);
+            Engine.Find<T>().FirstOrDefault(found => (found as Component).gameObject.activeInHierarchy);
     }
 
     public sealed class GameObject : Object
