@@ -109,9 +109,10 @@ public class Player
         Console.WriteLine(name + ":");
         foreach (var field in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
         {
-            var shown = field.GetValue(script) switch
+            var value = field.GetValue(script);
+            var shown = value switch
             {
-                int or float or string => field.GetValue(script).ToString(),
+                int or float or string => value.ToString(),
                 GameObject o => !o ? "gone" : o.activeSelf ? "on" : "off",
                 Button b => b.interactable ? "interactable" : "not interactable",
                 Text t => $"\"{t.text}\"",

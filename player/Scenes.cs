@@ -99,10 +99,11 @@ static class Scenes
 
         enemy._GameOverPanel.SetActive(false);
         if (endScreen == null) return;
-        Field<GameObject>(endScreen, "_GoAndReward").transform.parent = end._EndMenuManager.transform;
-        Field<GameObject>(endScreen, "_JustGo").transform.parent = end._EndMenuManager.transform;
-        Field<GameObject>(endScreen, "_JustGo").SetActive(false);
-        On(endScreen, "GoAndReward", Field<GameObject>(endScreen, "_GoAndReward").AddComponent<Button>());
+        var goAndReward = Field<GameObject>(endScreen, "_GoAndReward");
+        var justGo = Field<GameObject>(endScreen, "_JustGo");
+        goAndReward.transform.parent = justGo.transform.parent = end._EndMenuManager.transform;
+        justGo.SetActive(false);
+        On(endScreen, "GoAndReward", goAndReward.AddComponent<Button>());
     }
 
     static T Add<T>() where T : MonoBehaviour => new GameObject(typeof(T).Name).AddComponent<T>();
