@@ -16,16 +16,17 @@ public class EndManager : MonoBehaviour {
 		
 	}
     /// <summary>
-    /// Entering the finish trigger saves health plus one and the money read at start, then swaps
+    /// Entering the finish trigger saves health plus one and the money as saved, then swaps
     /// the driving interface for the end menu.
     /// </summary>
     void OnTriggerEnter(Collider col)
     {
         if(col.tag == "Player")
         {
+            _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
+            _Money = PlayerPrefs.GetInt("Money", _Money);
             _HeathCurrency += 1;
             PlayerPrefs.SetInt("HeathCurrency", _HeathCurrency);
-            // Money is saved unchanged from the value loaded in Start.
             PlayerPrefs.SetInt("Money", _Money);
             _EndMenuManager.gameObject.SetActive(true);
             _UIMenu.gameObject.SetActive(false);
@@ -42,6 +43,7 @@ public class EndManager : MonoBehaviour {
     {
         if(col.tag == "Player")
         {
+            _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
             _HeathCurrency -= 1;
             PlayerPrefs.SetInt("HeathCurrency", _HeathCurrency);
             _EndMenuManager.gameObject.SetActive(false);

@@ -5,7 +5,6 @@ public class EnemyManager : MonoBehaviour {
     int _HeathCurrency;
 	// Use this for initialization
 	void Start () {
-        // Health is read once here, so changes saved elsewhere after Start are not seen.
         _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
 	}
 	
@@ -14,6 +13,7 @@ public class EnemyManager : MonoBehaviour {
         if(col.tag == "Player")
         {
             // Each hit lowers health by one with no lower bound, so it can go below zero.
+            _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
             _HeathCurrency -= 1;
             
             PlayerPrefs.SetInt("HeathCurrency", _HeathCurrency);

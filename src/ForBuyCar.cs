@@ -15,7 +15,8 @@ public class ForBuyCar : MonoBehaviour
     /// </summary>
     public int _PointBuyCar = 0;
     /// <summary>
-    /// Coin balance. It is loaded once in Start and changed only by the buy handlers in this class.
+    /// Coin balance. It is read from the save in Start and at each Update, and changed only by the
+    /// buy handlers in this class.
     /// </summary>
     public int _Money = 0;
     /// <summary>
@@ -645,6 +646,7 @@ public class ForBuyCar : MonoBehaviour
     /// </summary>
     private void Update()
     {
+        _Money = PlayerPrefs.GetInt("Money", _Money);
         // A button stays enabled only while the balance is strictly above its price: at exactly
         // 5000 coins, _BuyButton02 is disabled. Prices rise from 02 to 07, so one balance disables
         // a run at the top. With 30000 coins, 05, 06 and 07 are disabled and 02 to 04 keep their
@@ -685,12 +687,12 @@ public class ForBuyCar : MonoBehaviour
     /// </summary>
     public void BuyButton_02()
     {
-        _CarPoint = 1;
+        _CarPoint = 2;
         _PointBuyCar = 1;
         // Must stay equal to the 5000 threshold for _BuyButton02 in Update. For example, 12000
         // coins become 7000.
         _Money -= 5000;
-        // The same number goes into CarPoint and PointBuyCar. All three keys are written before
+        // The bought car becomes the chosen one, CarPoint 2. All three keys are written before
         // any UI change, so the stored balance and ownership agree even if a later line throws.
         // PlayerPrefs holds them in memory until Unity writes them out, which it does on a normal
         // quit.
@@ -709,7 +711,7 @@ public class ForBuyCar : MonoBehaviour
 
     public void BuyButton_03()
     {
-        _CarPoint = 2;
+        _CarPoint = 3;
         _PointBuyCar = 2;
         _Money -= 7000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
@@ -723,7 +725,7 @@ public class ForBuyCar : MonoBehaviour
 
     public void BuyButton_04()
     {
-        _CarPoint = 3;
+        _CarPoint = 4;
         _PointBuyCar = 3;
         _Money -= 20000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
@@ -737,7 +739,7 @@ public class ForBuyCar : MonoBehaviour
 
     public void BuyButton_05()
     {
-        _CarPoint = 4;
+        _CarPoint = 5;
         _PointBuyCar = 4;
         _Money -= 40000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
@@ -751,7 +753,7 @@ public class ForBuyCar : MonoBehaviour
 
     public void BuyButton_06()
     {
-        _CarPoint = 5;
+        _CarPoint = 6;
         _PointBuyCar = 5;
         _Money -= 70000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
@@ -765,7 +767,7 @@ public class ForBuyCar : MonoBehaviour
 
     public void BuyButton_07() 
     {
-        _CarPoint = 6;
+        _CarPoint = 7;
         _PointBuyCar = 6;
         _Money -= 100000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);

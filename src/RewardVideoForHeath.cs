@@ -99,6 +99,7 @@ public class RewardVideoForHeath : MonoBehaviour
         {
             // Only a finished view adds one, and the count is saved at once so it survives a
             // restart.
+            _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
             _HeathCurrency ++;
             PlayerPrefs.SetInt("HeathCurrency",_HeathCurrency);
             // This repeats the check from Start, so reaching 4 disables the shop button right

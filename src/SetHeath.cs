@@ -20,7 +20,7 @@ public class SetHeath : MonoBehaviour
     {
         if(col.tag == "Player")
         { 
-            
+            _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
             _HeathCurrency ++;
             PlayerPrefs.SetInt("HeathCurrency",_HeathCurrency); 
    

@@ -60,6 +60,7 @@ public class UnityAdsButton : MonoBehaviour
         {
             // Each finished view adds 75 coins, for example 100 becomes 175. The total is saved at
             // once so it survives a restart.
+            _Money = PlayerPrefs.GetInt("Money", _Money);
             _Money += 75;
             PlayerPrefs.SetInt("Money",_Money);
             Debug.Log("Video completed - Offer a reward to the player");
