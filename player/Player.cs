@@ -90,6 +90,11 @@ public class Player
                 return;
             }
         }
+        if (Scenes.covered.TryGetValue(button, out var cover) && cover.activeInHierarchy)
+        {
+            Console.WriteLine($"{key}: the button {button.name} lies under {cover.name}");
+            return;
+        }
         button.onClick.Invoke();
     }
 

@@ -14,6 +14,9 @@ static class Scenes
     /// <summary>A button that must be interactable too before this one can be pressed.</summary>
     public static readonly Dictionary<Button, Button> behind = new Dictionary<Button, Button>();
 
+    /// <summary>An object that, while shown, lies over this button.</summary>
+    public static readonly Dictionary<Button, GameObject> covered = new Dictionary<Button, GameObject>();
+
     /// <summary>Builds "Menu" or "Level_01" to "Level_40"; false for any other name.</summary>
     public static bool Build(string name)
     {
@@ -21,6 +24,7 @@ static class Scenes
         if (name != "Menu" && level == 0) return false;
         buttons.Clear();
         behind.Clear();
+        covered.Clear();
         Debug.Log("Scene " + name);
         if (level == 0) Menu();
         else Level(level);
@@ -32,27 +36,36 @@ static class Scenes
         var levelManager = Add<LevelManager>();
         var game = Add<GameManager>();
         var sound = Add<SoundManager>();
-        Add<CarManager>()._CarPoint = 1;
+        var garage = Add<CarManager>();
+        garage._CarPoint = 1;
         var shop = Add<ForBuyCar>();
         var select = Add<LevelSelectionManager>();
         var store = Add<StoreManager>();
+        var lifeAd = Add<RewardVideoForHeath>();
+        lifeAd._HeathCurrency = 4;
         // Each is its own Button, and its Start adds ShowAd as the listener.
-        buttons["RewardVideoForHeath.ShowAd"] = Add<RewardVideoForHeath>().GetComponent<Button>();
+        buttons["RewardVideoForHeath.ShowAd"] = lifeAd.GetComponent<Button>();
         buttons["UnityAdsButton.ShowAd"] = Add<UnityAdsButton>().GetComponent<Button>();
         Fill();
 
         game.noHeathPanel.SetActive(false);
+        // The lives shop sits behind its shop button.
+        foreach (var handler in new[] { "BuyTwoHeath", "BuyThreeHeath", "BuyFourHeath" })
+            behind[On(game, handler, new GameObject(handler).AddComponent<Button>())] = lifeAd.shopButton;
         foreach (var handler in new[] { "BgmOn", "BgmOff", "SoundEffectOn", "SoundEffectOff" })
             On(sound, handler, Field<GameObject>(sound, "_" + handler.Replace("Bgm", "BGM")).AddComponent<Button>());
         for (int k = 1; k <= 7; k++)
         {
             Field<GameObject>(shop, "_Accepted0" + k).SetActive(false);
-            On(shop, "Selected_0" + k, Field<GameObject>(shop, "_Selected0" + k).AddComponent<Button>());
+            // The showroom's select button chooses the garage's car too.
+            var selected = On(shop, "Selected_0" + k, Field<GameObject>(shop, "_Selected0" + k).AddComponent<Button>());
+            On(garage, "_SelectCar0" + k, selected);
             if (k < 7) On(shop, "NextCar_0" + k, Field<GameObject>(shop, "_Next0" + k).AddComponent<Button>());
             if (k == 1) continue;
             foreach (var group in new[] { "_Selected0", "_Next0", "_Pri0", "_FullButtun0" })
                 Field<GameObject>(shop, group + k).SetActive(false);
             Field<Image>(shop, "_AcceptImage_0" + k).enabled = false;
+            covered[selected] = Field<GameObject>(shop, "_BuyObject0" + k);
             On(shop, "BuyButton_0" + k, Field<Button>(shop, "_BuyButton0" + k));
             On(shop, "_Pri_0" + k, Field<GameObject>(shop, "_Pri0" + k).AddComponent<Button>());
         }

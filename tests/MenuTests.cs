@@ -11,7 +11,7 @@ public class MenuTests
     [Fact]
     public void GarageChoiceIsSavedAndShownAfterRestart()
     {
-        Game.Start().Run("click CarManager._SelectCar04");
+        Game.Start(("PointBuyCar", 3)).Run("click CarManager._SelectCar04");
         Assert.Equal(4, Game.Saved("CarPoint"));
         Game.Restart().Run("show CarManager").Shows("_Car04: on", "_Car01: off");
     }
@@ -21,7 +21,7 @@ public class MenuTests
     {
         Game.Start(("Money", 5001)).Run("click ForBuyCar.BuyButton_02", "show ForBuyCar").Shows("_Money: 1", "_BuyObject02: off", "_Selected02: on");
         Assert.Equal(1, Game.Saved("Money"));
-        Assert.Equal(1, Game.Saved("PointBuyCar"));
+        Assert.Equal((1, 2), (Game.Saved("PointBuyCar"), Game.Saved("CarPoint")));
         Game.Restart().Run("show ForBuyCar").Shows("_BuyObject02: off", "_AcceptImage_02: enabled", "_BuyObject03: on");
     }
 
@@ -54,6 +54,21 @@ public class MenuTests
         player.Run("click ForBuyCar.AcceptButton_01", "click ForBuyCar.Selected_01", "show ForBuyCar").Shows("_Accepted01: on", "_Accepted02: off");
         Assert.Equal(1, Game.Saved("AcceptPiont"));
         Assert.Equal(1, Game.Saved("CarPoint"));
+    }
+
+    [Fact]
+    public void UnboughtCarsAndTheLivesShopAtFourLivesCannotBePressed()
+    {
+        var output = Game.Start(("PointBuyCar", 1), ("CarPoint", 1)).Run("click ForBuyCar.Selected_05", "click CarManager._SelectCar06");
+        Assert.Contains("the button _Selected05 lies under _BuyObject05", output);
+        Assert.Contains("the button _Selected06 lies under _BuyObject06", output);
+        Assert.Equal(1, Game.Saved("CarPoint"));
+        Assert.Contains("the button _Selected04 is hidden", Game.Start().Run("click CarManager._SelectCar04"));
+
+        output = Game.Start(("Money", 5000)).Run("show RewardVideoForHeath", "click RewardVideoForHeath.ShowAd", "click GameManager.BuyTwoHeath");
+        output.Shows("shopButton: not interactable");
+        Assert.Contains("GameManager.BuyTwoHeath: the button shopButton is not interactable", output);
+        Assert.Equal((5000, 4), (Game.Saved("Money"), Game.Saved("HeathCurrency")));
     }
 
     [Fact]
@@ -127,6 +142,22 @@ public class MenuTests
     {
         Game.Start(("Money", 100)).Run("click UnityAdsButton.ShowAd");
         Assert.Equal(175, Game.Saved("Money"));
+    }
+
+    [Fact]
+    public void EachChangeStartsFromTheSavedCount()
+    {
+        Game.Start(("Money", 5)).Run("click GameManager.OneJoooooon", "click UnityAdsButton.ShowAd");
+        Assert.Equal(20080, Game.Saved("Money"));
+        Game.Start(("Money", 20000), ("HeathCurrency", 1)).Run("click GameManager.BuyTwoHeath", "click UnityAdsButton.ShowAd", "click RewardVideoForHeath.ShowAd");
+        Assert.Equal((19075, 4), (Game.Saved("Money"), Game.Saved("HeathCurrency")));
+        Game.Start(("Money", 20000), ("HeathCurrency", 1)).Run("click ForBuyCar.BuyButton_02", "click GameManager.BuyFourHeath", "click ForBuyCar.BuyButton_03");
+        Assert.Equal((6000, 3), (Game.Saved("Money"), Game.Saved("CarPoint")));
+
+        Game.Start(("Money", 100), ("HeathCurrency", 2)).Run("click LevelManager.LoadScene Level_01", "enter CoinManager", "enter SetHeath", "enter EndManager");
+        Assert.Equal((175, 4), (Game.Saved("Money"), Game.Saved("HeathCurrency")));
+        Game.Start(("HeathCurrency", 2)).Run("click LevelManager.LoadScene Level_01", "enter SetHeath", "enter EnemyManager");
+        Assert.Equal(2, Game.Saved("HeathCurrency"));
     }
 
     [Fact]
