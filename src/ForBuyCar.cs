@@ -680,15 +680,16 @@ public class ForBuyCar : MonoBehaviour
     }
 
     /// <summary>
-    /// Buying writes the car's index minus one into PointBuyCar, so the next Start treats every
-    /// cheaper car below it as bought too. For example, buying car 04 stores 3, which unlocks 02,
-    /// 03 and 04 on the next load. The balance is not compared with the price here. This relies on
-    /// Update having disabled the button while the coins do not exceed the price.
+    /// Buying raises PointBuyCar to the car's index minus one, never lowering it, so the next Start
+    /// treats every cheaper car below it as bought too. For example, buying car 04 stores 3, which
+    /// unlocks 02, 03 and 04 on the next load, and buying 02 after it keeps 3. The balance is not
+    /// compared with the price here. This relies on Update having disabled the button while the
+    /// coins do not exceed the price.
     /// </summary>
     public void BuyButton_02()
     {
         _CarPoint = 2;
-        _PointBuyCar = 1;
+        _PointBuyCar = Mathf.Max(_PointBuyCar, 1);
         // Must stay equal to the 5000 threshold for _BuyButton02 in Update. For example, 12000
         // coins become 7000.
         _Money -= 5000;
@@ -712,7 +713,7 @@ public class ForBuyCar : MonoBehaviour
     public void BuyButton_03()
     {
         _CarPoint = 3;
-        _PointBuyCar = 2;
+        _PointBuyCar = Mathf.Max(_PointBuyCar, 2);
         _Money -= 7000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
         PlayerPrefs.SetInt("PointBuyCar", _PointBuyCar);
@@ -726,7 +727,7 @@ public class ForBuyCar : MonoBehaviour
     public void BuyButton_04()
     {
         _CarPoint = 4;
-        _PointBuyCar = 3;
+        _PointBuyCar = Mathf.Max(_PointBuyCar, 3);
         _Money -= 20000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
         PlayerPrefs.SetInt("PointBuyCar", _PointBuyCar);
@@ -740,7 +741,7 @@ public class ForBuyCar : MonoBehaviour
     public void BuyButton_05()
     {
         _CarPoint = 5;
-        _PointBuyCar = 4;
+        _PointBuyCar = Mathf.Max(_PointBuyCar, 4);
         _Money -= 40000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
         PlayerPrefs.SetInt("PointBuyCar", _PointBuyCar);
@@ -754,7 +755,7 @@ public class ForBuyCar : MonoBehaviour
     public void BuyButton_06()
     {
         _CarPoint = 6;
-        _PointBuyCar = 5;
+        _PointBuyCar = Mathf.Max(_PointBuyCar, 5);
         _Money -= 70000;
         PlayerPrefs.SetInt("CarPoint", _CarPoint);
         PlayerPrefs.SetInt("PointBuyCar", _PointBuyCar);

@@ -12,7 +12,7 @@ public class SetHeath : MonoBehaviour
         // shared count.
         int Data = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
         _HeathCurrency = Data;
-        // The pickup removes itself after destoryTime seconds, whether or not it was collected.
+        // An uncollected pickup removes itself after destoryTime seconds.
         Destroy(gameObject,destoryTime); 
     }
 
@@ -23,6 +23,7 @@ public class SetHeath : MonoBehaviour
             _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
             _HeathCurrency ++;
             PlayerPrefs.SetInt("HeathCurrency",_HeathCurrency); 
+            Destroy(gameObject);
    
         }
     }

@@ -64,12 +64,14 @@ public class LevelTests
     }
 
     [Fact]
-    public void LifePickupAddsALifeAndExpires()
+    public void LifePickupAddsALifeOnceAndExpiresUncollected()
     {
         var player = Level("Level_01", ("HeathCurrency", 2));
         player.Run("enter SetHeath");
         Assert.Equal(3, Game.Saved("HeathCurrency"));
-        Assert.Contains("No SetHeath in this scene", player.Run("wait 30", "enter SetHeath"));
+        Assert.Contains("No SetHeath in this scene", player.Run("exit SetHeath", "enter SetHeath"));
+        Assert.Equal(3, Game.Saved("HeathCurrency"));
+        Assert.Contains("No SetHeath in this scene", Level("Level_01").Run("wait 30", "enter SetHeath"));
     }
 
     [Fact]

@@ -23,6 +23,10 @@ public class MenuTests
         Assert.Equal(1, Game.Saved("Money"));
         Assert.Equal((1, 2), (Game.Saved("PointBuyCar"), Game.Saved("CarPoint")));
         Game.Restart().Run("show ForBuyCar").Shows("_BuyObject02: off", "_AcceptImage_02: enabled", "_BuyObject03: on");
+
+        // A cheaper car bought after a pricier one keeps the pricier one owned.
+        Game.Start(("Money", 25001)).Run("click ForBuyCar.BuyButton_04", "click ForBuyCar.BuyButton_02");
+        Assert.Equal((3, 2), (Game.Saved("PointBuyCar"), Game.Saved("CarPoint")));
     }
 
     [Fact]

@@ -133,6 +133,11 @@ namespace UnityEngine
         public static void LogError(object message) => Console.WriteLine("Error: " + message);
     }
 
+    public static class Mathf
+    {
+        public static int Max(int a, int b) => Math.Max(a, b);
+    }
+
     /// <summary>Kept in playerprefs.txt in the working directory: read at first use, written at each change.</summary>
     public static class PlayerPrefs
     {
