@@ -139,11 +139,9 @@ public class ForBuyCar : MonoBehaviour
         int coin_Money = PlayerPrefs.GetInt("Money", _Money);
         _Money = coin_Money;
 
-        int Point_CarPoint = PlayerPrefs.GetInt("CarPoint", _CarPoint);
-        _CarPoint = Point_CarPoint;
+        _CarPoint = PlayerPrefs.GetInt("CarPoint", _CarPoint);
 
-        int Acceptpoint = PlayerPrefs.GetInt("AcceptPiont", AcceptPiont);
-        AcceptPiont = Acceptpoint;
+        AcceptPiont = PlayerPrefs.GetInt("AcceptPiont", AcceptPiont);
 
         // Ownership is one number, not a set: PointBuyCar n means cars 02 up to n+1 count as
         // bought. For example, 3 hides the buy objects of 02, 03 and 04 and leaves 05 to 07 for

@@ -41,8 +41,7 @@ public class GameManager : MonoBehaviour
         var money = PlayerPrefs.GetInt("Money", _Money);
         _Money = money;
 
-        var heathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
-        _HeathCurrency = heathCurrency;
+        _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
 
         // Lives are kept in 0..4 and written back at once. A purchase that overshoots, such as 3 +
         // 4 = 7, is saved as 4 on the next frame.

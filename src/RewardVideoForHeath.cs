@@ -23,8 +23,7 @@ public class RewardVideoForHeath : MonoBehaviour
     {
         // The inspector value is only the fallback when nothing is saved yet; a saved count
         // replaces it.
-        int Data = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
-        _HeathCurrency = Data;
+        _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
 
         // A count of 4 disables the shop button and counts 0 to 3 enable it. Any other value
         // leaves the button as it was set in the scene.

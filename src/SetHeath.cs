@@ -10,8 +10,7 @@ public class SetHeath : MonoBehaviour
 
         // This reads the same saved key that the ad reward uses, so pickups and ads add to one
         // shared count.
-        int Data = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
-        _HeathCurrency = Data;
+        _HeathCurrency = PlayerPrefs.GetInt("HeathCurrency", _HeathCurrency);
         // An uncollected pickup removes itself after destoryTime seconds.
         Destroy(gameObject,destoryTime); 
     }

@@ -27,11 +27,9 @@ public class SoundManager : MonoBehaviour
     {
         // Saved values replace the inspector defaults when they exist, so the choice carries over
         // between sessions.
-        int BgmDate = PlayerPrefs.GetInt("_BGM",_BGM);
-        _BGM = BgmDate;
+        _BGM = PlayerPrefs.GetInt("_BGM",_BGM);
 
-        int SoundEffectDate = PlayerPrefs.GetInt("_SoundEffect",_SoundEffect);
-        _SoundEffect = SoundEffectDate;
+        _SoundEffect = PlayerPrefs.GetInt("_SoundEffect",_SoundEffect);
    
     }
 

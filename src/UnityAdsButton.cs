@@ -24,8 +24,7 @@ public class UnityAdsButton : MonoBehaviour
         if (m_Button) m_Button.onClick.AddListener(ShowAd);
 
         // The saved coin total replaces the inspector value when one exists.
-        int Data = PlayerPrefs.GetInt("Money", _Money);
-        _Money = Data;
+        _Money = PlayerPrefs.GetInt("Money", _Money);
 
     }
     
