@@ -155,7 +155,9 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value)
         {
-            Values[key] = value;
+            // The menu saves the clamped lives every frame; an unchanged value needs no write.
+            if (Values.TryGetValue(key, out var old) && old == value) return;
+            values[key] = value;
             File.WriteAllLines(file, values.Select(p => p.Key + "=" + p.Value));
         }
 
